@@ -1,0 +1,1689 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool;
+using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Context;
+using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Message;
+using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Util;
+
+namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
+{
+    /// <summary>
+    /// 希望番号申込書作成処理(希望番号申込書作成画面(TAA0101))ビジネスロジッククラス
+    /// </summary>
+    /// <remarks>
+    /// 希望番号申込書作成処理(希望番号申込書作成画面)に関連する処理を行う。
+    /// </remarks>
+    public class KibouApplImport
+    {
+        #region 申込書
+        /// <summary>
+        /// 希望番号申込書情報
+        /// </summary>
+        private KibouAppl kibouappl = null;
+        /// <summary>
+        /// 希望番号申込書情報プロパティ
+        /// </summary>
+        internal KibouAppl KibouApplGTAA0101
+        {
+            get
+            {
+                return this.kibouappl;
+            }
+            set
+            {
+                this.kibouappl = value;
+            }
+        }
+        #endregion
+
+        #region ビジネスロジッククラス
+        /// <summary>
+        /// 希望番号申込書情報クラスの初期化
+        /// </summary>
+        internal void ScreenInit()
+        {
+            try
+            {
+                //ログ出力
+                Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName
+                            , MethodBase.GetCurrentMethod().Name, "MethodStart");
+
+                //希望番号申込書情報クラスのインスタンス化
+                this.KibouApplGTAA0101 = new KibouAppl();
+                this.KibouApplGTAA0101.AryKibouApplList = new ArrayList();
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
+            }
+            finally
+            {
+                Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, "MethodEnd");
+            }
+        }
+        /// <summary>
+        /// ファイル取込
+        /// </summary>
+        /// <returns>
+        /// true： 正常
+        /// false： 取込なし
+        /// </returns>
+        internal bool btnFileIncludeClick()
+        {
+            string filePath;
+            string selFileName;
+            string extension;
+            string fileDir;
+            ArrayList GetappList = null;
+
+            try
+            {
+                //ログ出力
+                Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, "MethodStart");
+
+                OpenFileDialog ofd = new OpenFileDialog();
+                DialogResult result = DialogResult.None;
+                
+                // 初期化
+                filePath = null;
+                selFileName = null;
+                extension = null;
+                fileDir = null;
+
+                //ファイルの種類を設定します。 
+                ofd.Filter =
+                    "csvファイル(*.csv),encファイル(*.enc)|*.csv;*.enc|すべてのファイル(*.*)|*.*";
+                ofd.FileName = string.Empty;
+                
+                //ダイアログを表示する 
+                result = ofd.ShowDialog();
+
+                if (result.Equals(DialogResult.OK) == false)
+                {
+                    return false;
+                }
+
+                //選択したファイル名を取得
+                filePath = ofd.FileName;
+                selFileName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                //拡張子判定
+                int extensionIndex = selFileName.LastIndexOf(".");
+                extension = extensionIndex < 0 ? string.Empty : selFileName.Substring(extensionIndex);
+
+                if (!extension.Equals(".csv") & !extension.Equals(".enc"))
+                {
+                    MsgUtil.MsgSelect("ML001E", "ファイル拡張子");
+                    return false;
+                }
+
+                //マウスカーソル化
+                Cursor.Current = Cursors.WaitCursor;
+
+                //ファイル選択をファイル入力を実行
+                fileDir = System.IO.Path.GetDirectoryName(filePath) + System.IO.Path.DirectorySeparatorChar;
+                GetappList = new ArrayList();
+                this.KibouApplGTAA0101.AryKibouApplList 
+                    = new ArrayList();
+                if (!this.FileInclude(fileDir, selFileName
+                    , ref GetappList))
+                {
+                    return false;
+                }
+
+                this.KibouApplGTAA0101.AryKibouApplList 
+                    = (ArrayList)GetappList.Clone();
+                GetappList = null;
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
+            }
+            finally
+            {
+                //ログ出力
+                Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, "MethodEnd");
+            }
+        }
+        /// <summary>
+        /// 取込ファイルの読込とチェック
+        /// </summary>
+        /// <param name="strFileDirectory">フォルダ</param>
+        /// <param name="strReadFileName">ファイル名</param>
+        /// <param name="kibouApplList">取込明細リスト</param>
+        /// <returns>
+        /// true： 正常
+        /// false： エラー
+        /// </returns>
+        private bool FileInclude(string strFileDirectory, string strReadFileName
+            , ref ArrayList kibouApplList)
+        {
+            try
+            {
+                //ログ出力
+                Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, "MethodStart");
+
+                //カーソル変更
+                System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+
+                string[] readFiles = null;
+                int readFilesCount = 0;
+                string strCopyFileName = null;
+                bool blHeadChk = true;
+                bool blHeadRead = false;
+                bool strHeadErrCheck = false;
+                string strSelectgroup = null;
+
+                //ヘッダ部
+                string tmpLFormId = null;
+                string tmpLVersion = null;
+                string tmpLDealerCd = null;
+                string tmpLEsTentotal = null;
+                string tmpLStatus = null;
+                string tmpLpcDevice = null;
+                string tmpLPcNowDate = null;
+
+                string[] headlines = null;
+                string[] lines = null;
+                string[] enctmpFile = null;
+                int enctmpFileCount = 0;
+
+                //明細部
+                string tmpLrecordNumber = string.Empty;
+                string tmpLCarTypeCd = string.Empty;
+                string tmpLPtypeDiv = string.Empty;
+                string tmpLUse = string.Empty;
+                string tmpLPkind = string.Empty;
+                string tmpLPlateSize = string.Empty;
+                string tmpLSerialSpecno = string.Empty;
+                string tmpLChassisno = string.Empty;
+                string tmpLUserName = string.Empty;
+                string tmpLPlatePlaceName = string.Empty;
+                string tmpLUsePositionBases = string.Empty;
+                string tmpLOldPlatePlaceName = string.Empty;
+                string tmpLOldGroupno = string.Empty;
+                string tmpLOldKanachar = string.Empty;
+                string tmpLOldSerialSpecno = string.Empty;
+                string tmpLApplname = string.Empty;
+                string tmpLContactTelno = string.Empty;
+                string tmpLOsstypeAppl = string.Empty;
+                string tmpLContribution = string.Empty;
+                string tmpLContributor = string.Empty;
+                string tmpLContributorAddressY = string.Empty;
+                string tmpLContributorAddress = string.Empty;
+                string tmpLContributionGroupDiv = string.Empty;
+                string tmpLContributionCertificateNo = string.Empty;
+                string tmpMailadress = string.Empty;
+                string tmpLProcstatus = string.Empty;
+
+                string extenstion = string.Empty;
+                string strErrorMessage = string.Empty;
+                Encoding enc = Encoding.GetEncoding("UTF-8");
+
+                Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, "ファイルリスト取得"
+                            , string.Empty);
+
+                strErrorMessage = string.Empty;
+                extenstion = string.Empty;
+                if (strReadFileName.Equals(string.Empty) == false)
+                {
+                    extenstion = strReadFileName.Substring(strReadFileName.LastIndexOf("."));
+                }
+
+                if (extenstion.Equals(".csv"))
+                {
+                    readFiles = Directory.GetFiles(strFileDirectory, strReadFileName, SearchOption.TopDirectoryOnly);
+                }
+                else
+                {
+                    readFiles = Directory.GetFiles(strFileDirectory, "*.enc", SearchOption.TopDirectoryOnly);
+                }
+
+                // チェック対象ファイルが存在する時にのみ実施
+                if (readFiles == null)
+                {
+                    readFilesCount = 0;
+                }
+                else
+                {
+                    readFilesCount = readFiles.Length;
+                    Array.Sort(readFiles);
+                    if (!extenstion.Equals(".csv"))
+                        enctmpFile = new string[readFilesCount];
+                }
+
+                if (readFilesCount < 1)
+                {
+                    Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                MethodBase.GetCurrentMethod().Name, "ファイル存在なし"
+                                , string.Empty);
+
+                    MsgUtil.MsgSelect("ML003E", "ファイル復号化");
+                    return false;
+                }
+
+                try
+                {
+                    string startupPath = Application.StartupPath;
+
+                    Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                MethodBase.GetCurrentMethod().Name, "ファイルコピー"
+                                , string.Empty);
+
+                    strCopyFileName = strFileDirectory;
+
+                    if (string.Equals(strReadFileName, string.Empty))
+                    {
+                        blHeadChk = true;
+                    }
+                    else
+                    {
+                        blHeadChk = false;
+                    }
+
+                    foreach (string readFile in readFiles)
+                    {
+                        //フォルダにあるファイルのファイル名を切り取り
+                        string file = readFile.Substring(readFile.LastIndexOf("\\") + 1);
+
+                        //初期化
+                        strSelectgroup = string.Empty;
+                        tmpLFormId = string.Empty;
+                        tmpLVersion = string.Empty;
+                        tmpLDealerCd = string.Empty;
+                        tmpLEsTentotal = string.Empty;
+                        tmpLStatus = string.Empty;
+                        tmpLpcDevice = string.Empty;
+                        tmpLPcNowDate = string.Empty;
+                        headlines = null;
+                        lines = null;
+
+                        if (string.Equals(file, strReadFileName))
+                        {
+                            blHeadChk = true;
+                        }
+
+                        if (blHeadChk == true)
+                        {
+                            //読込ファイルのパスを取得
+                            string targetFile = null;
+                            if (extenstion.Equals(".csv"))
+                            {
+                                targetFile = strCopyFileName + file;
+                            }
+                            else
+                            {
+                                //復号化する
+                                strSelectgroup = file.Replace(".enc", ".csv");
+                                targetFile = strCopyFileName + strSelectgroup;
+                                if (File.Exists(targetFile))
+                                {
+                                    if (!Directory.Exists(startupPath + "\\tmp\\"))
+                                        Directory.CreateDirectory(startupPath + "\\tmp\\");
+                                    targetFile = startupPath + "\\tmp\\" + strSelectgroup;
+                                }
+                                if (CryptoUtil.DecriptAesEcb("YOUR_AES_KEY", readFile, targetFile) == false)
+                                {
+                                    Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                                MethodBase.GetCurrentMethod().Name, "復号化エラー"
+                                                , string.Empty);
+
+                                    MsgUtil.MsgSelect("ML003E", "ファイル復号化");
+                                    return false;
+                                }
+                                //削除用
+                                enctmpFile.SetValue(targetFile, enctmpFileCount);
+                                enctmpFileCount++;
+                            }
+
+                            //ファイル読込
+                            headlines = System.IO.File.ReadAllLines(targetFile, enc);
+
+                            Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                        MethodBase.GetCurrentMethod().Name, "ファイル読込" + targetFile
+                                        , string.Empty);
+
+                            if (headlines == null || headlines.Length.Equals(0))
+                            {
+                                MsgUtil.MsgSelect("ML001E", "ヘッダ部のファイル形式");
+                                //読み取れない場合は処理終了
+                                return false;
+                            }
+
+                            lines = headlines[0].Split(new char[] { ',' });
+                            if (!lines.Length.Equals(7))
+                            {
+                                MsgUtil.MsgSelect("ML001E", "ヘッダ部のファイル形式");
+                                Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                            MethodBase.GetCurrentMethod().Name, "ヘッダ部のファイル形式エラー"
+                                            , string.Empty);
+                                //読み取れない場合は処理終了
+                                return false;
+                            }
+
+                            blHeadRead = true;
+                            tmpLFormId = lines[0];
+                            tmpLVersion = lines[1].Trim();
+                            tmpLDealerCd = lines[2];
+                            tmpLEsTentotal = lines[3];
+                            tmpLStatus = lines[4];
+                            tmpLpcDevice = lines[5];
+                            tmpLPcNowDate = lines[6];
+                            break;
+                        }
+                    }
+
+                    if (!blHeadRead)
+                    {
+                        MsgUtil.MsgSelect("ML001E", "ヘッダ部のファイル形式");
+                        Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                    MethodBase.GetCurrentMethod().Name, "読込ファイルなし"
+                                    , string.Empty);
+                        return false;
+                    }
+
+                    Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                MethodBase.GetCurrentMethod().Name, "ファイル読込"
+                                , string.Empty);
+
+                    //ステータスが処理済みの場合
+                    if (tmpLStatus.Equals("1") || tmpLStatus.Equals("2") || tmpLStatus.Equals("9"))
+                    {
+                        strErrorMessage = MsgUtil.GetMessageString("ML012E");
+                        strHeadErrCheck = true;
+                    }
+                    else
+                    {
+                        //エラーチェック
+                        if (tmpLFormId.Equals("A41") == false)
+                        {
+                            strErrorMessage = MsgUtil.GetMessageString("ML001E", "帳票ID");
+                            strHeadErrCheck = true;
+                        }
+                        if (!tmpLVersion.Equals("3"))
+                        {
+                            if (strErrorMessage.Equals(string.Empty))
+                                strErrorMessage = MsgUtil.GetMessageString("ML001E", "バージョン");
+                            else
+                                strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "バージョン");
+                            strHeadErrCheck = true;
+                        }
+                        if (!tmpLDealerCd.Equals(string.Empty))
+                        {
+                            //"0"-"9"チェック
+                            if (!Regex.Replace(tmpLDealerCd, "[0-9]", string.Empty).Equals(string.Empty))
+                            {
+                                if (strErrorMessage.Equals(string.Empty))
+                                    strErrorMessage = MsgUtil.GetMessageString("ML001E", "ディーラコード");
+                                else
+                                    strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ディーラコード");
+                                strHeadErrCheck = true;
+                            }
+                            //レングスチェック
+                            else if (tmpLDealerCd.Length != 6)
+                            {
+                                if (strErrorMessage.Equals(string.Empty))
+                                    strErrorMessage = MsgUtil.GetMessageString("ML001E", "ディーラコード");
+                                else
+                                    strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ディーラコード");
+                                strHeadErrCheck = true;
+                            }
+                        }
+                        else if (tmpLDealerCd.Equals(string.Empty) & ClsAplSet.ChooseFlg.Equals("0"))
+                        {
+                            if (strErrorMessage.Equals(string.Empty))
+                                strErrorMessage = MsgUtil.GetMessageString("ML001E", "ディーラコード");
+                            else
+                                strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ディーラコード");
+                            strHeadErrCheck = true;
+                        }
+
+                        if (!tmpLEsTentotal.Equals(string.Empty))
+                        {
+                            //"0"-"9"チェック
+                            if (!Regex.Replace(tmpLEsTentotal, "[0-9]", string.Empty).Equals(string.Empty))
+                            {
+                                if (strErrorMessage.Equals(string.Empty))
+                                    strErrorMessage = MsgUtil.GetMessageString("ML001E", "件数");
+                                else
+                                    strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "件数");
+                                strHeadErrCheck = true;
+                            }
+                            //件数の範囲チェック
+                            else if (int.Parse(tmpLEsTentotal) < 1 | int.Parse(tmpLEsTentotal) > 1000)
+                            {
+                                if (strErrorMessage.Equals(string.Empty))
+                                    strErrorMessage = MsgUtil.GetMessageString("ML001E", "件数");
+                                else
+                                    strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "件数");
+                                strHeadErrCheck = true;
+                            }
+                            //件数と明細行数の一致チェック
+                            else if (!int.Parse(tmpLEsTentotal).Equals(headlines.Length - 1))
+                            {
+                                if (strErrorMessage.Equals(string.Empty))
+                                    strErrorMessage = MsgUtil.GetMessageString("ML004E");
+                                else
+                                    strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML004E");
+                                strHeadErrCheck = true;
+                            }
+                        }
+                        else
+                        {
+                            if (strErrorMessage.Equals(string.Empty))
+                                strErrorMessage = MsgUtil.GetMessageString("ML001E", "件数");
+                            else
+                                strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "件数");
+                            strHeadErrCheck = true;
+                        }
+                        //ステータスチェック
+                        if (!tmpLStatus.Equals("0"))
+                        {
+                            if (strErrorMessage.Equals(string.Empty))
+                                strErrorMessage = MsgUtil.GetMessageString("ML001E", "ステータス");
+                            else
+                                strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ステータス");
+                            strHeadErrCheck = true;
+                        }
+                        if (!tmpLpcDevice.Trim().Equals(string.Empty))
+                        {
+                            if (strErrorMessage.Equals(string.Empty))
+                                strErrorMessage = MsgUtil.GetMessageString("ML001E", "実施端末ID");
+                            else
+                                strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "実施端末ID");
+                            strHeadErrCheck = true;
+                        }
+                        if (!tmpLPcNowDate.Trim().Equals(string.Empty))
+                        {
+                            if (strErrorMessage.Equals(string.Empty))
+                                strErrorMessage = MsgUtil.GetMessageString("ML001E", "実施日時");
+                            else
+                                strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "実施日時");
+                            strHeadErrCheck = true;
+                        }
+                    }
+
+                    //エラーメッセージがある場合
+                    if (strHeadErrCheck == true)
+                    {
+                        //エラーメッセージがある場合、エラー表示
+                        Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                MethodBase.GetCurrentMethod().Name, "ヘッダーエラー表示"
+                                , string.Empty);
+                        DialogResult resultkyj = MessageBox.Show(strErrorMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                        strErrorMessage = Regex.Replace(strErrorMessage, Environment.NewLine, "/");
+                        Logger.Error(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                    MethodBase.GetCurrentMethod().Name, strErrorMessage);
+
+                        Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                        MethodBase.GetCurrentMethod().Name, strErrorMessage, resultkyj.ToString());
+
+                        return false;
+                    }
+
+                    Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, "ヘッダ部チェックOK"
+                            , string.Empty);
+
+                    int initRowCount = 0;
+
+                    //明細行
+                    for (int disRow = 1; disRow <= headlines.Length - 1; disRow++)
+                    {
+                        initRowCount++;
+                        lines = headlines[disRow].Split(new char[] { ',' });
+
+                        if (!lines.Length.Equals(30))
+                        {
+                            MsgUtil.MsgSelect("ML001E", "データ部のファイル形式（" + initRowCount.ToString() + "行目）");
+
+                            Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                        MethodBase.GetCurrentMethod().Name, strErrorMessage
+                                        , string.Empty);
+
+                            return false;
+                        }
+
+                        tmpLrecordNumber = lines[0];
+                        tmpLCarTypeCd = lines[1];
+                        tmpLPtypeDiv = lines[2];
+                        tmpLUse = lines[3];
+                        tmpLPkind = lines[4];
+                        tmpLPlateSize = lines[5];
+                        tmpLSerialSpecno = lines[6];
+                        tmpLChassisno = lines[7];
+                        tmpLUserName = lines[8];
+                        tmpLPlatePlaceName = lines[9];
+                        tmpLUsePositionBases = lines[10];
+                        tmpLOldPlatePlaceName = lines[11];
+                        tmpLOldGroupno = lines[12].Trim();
+                        tmpLOldKanachar = lines[13];
+                        tmpLOldSerialSpecno = lines[14];
+                        tmpLApplname = lines[15];
+                        tmpLContactTelno = lines[16];
+                        tmpLOsstypeAppl = lines[17];
+                        tmpLContribution = lines[18];
+                        tmpLContributor = lines[19];
+                        tmpLContributorAddressY = lines[20];
+                        tmpLContributorAddress = lines[21];
+                        tmpLContributionGroupDiv = lines[22];
+                        tmpLContributionCertificateNo = lines[23];
+                        tmpMailadress = lines[26];
+                        tmpLProcstatus = lines[29];
+
+                        //明細チェックエラー
+                        bool isError = false;
+                        string strMessage = string.Empty;
+
+                        #region レコード
+                        //レコード
+                        if (string.IsNullOrEmpty(tmpLrecordNumber))
+                        {
+                            strMessage = MsgUtil.GetMessageString("ML001E", "レコード番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (!Regex.Replace(tmpLrecordNumber, "[0-9]", string.Empty).Equals(string.Empty))
+                        {
+                            strMessage = MsgUtil.GetMessageString("ML001E", "レコード番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (int.Parse(tmpLrecordNumber) < 1 | int.Parse(tmpLrecordNumber) > 1000)
+                        {
+                            strMessage = MsgUtil.GetMessageString("ML001E", "レコード番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;                                                    
+                        }
+                        else if (int.Parse(tmpLrecordNumber) != initRowCount)
+                        {
+                            strMessage = MsgUtil.GetMessageString("ML001E", "レコード番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 自動車種別
+                        //自動車種別
+                        if (CodeUtil.GetValue("CZ076", tmpLCarTypeCd).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "自動車種別（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車種別（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 車種分類
+                        //車種分類
+                        if (tmpLCarTypeCd.Equals("1"))
+                        {
+                            if (CodeUtil.GetValue("CJ001", tmpLPtypeDiv).Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "車種分類（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車種分類（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        else if (tmpLCarTypeCd.Equals("2"))
+                        {
+                            if (CodeUtil.GetValue("CJ002", tmpLPtypeDiv).Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "車種分類（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車種分類（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        #endregion
+
+                        #region 用途
+                        //用途
+                        if (CodeUtil.GetValue("CJ003", tmpLUse).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLCarTypeCd.Equals("1"))
+                        {
+                            if ((tmpLPtypeDiv.Equals("9") | tmpLPtypeDiv.Equals("0")) & tmpLUse.Equals("3"))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        else if (tmpLCarTypeCd.Equals("2"))
+                        {
+                            if (!tmpLUse.Equals("1"))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        #endregion
+
+                        #region 標板種類
+                        //標板種類
+                        if (CodeUtil.GetValue("CZ010", tmpLPkind).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLPkind.Equals("3") || tmpLPkind.Equals("4"))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLPkind.Equals("5") || tmpLPkind.Equals("6") || tmpLPkind.Equals("A")
+                            || tmpLPkind.Equals("B") || tmpLPkind.Equals("C") || tmpLPkind.Equals("D"))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 標板サイズ区分
+                        //標板サイズ区分
+                        if (CodeUtil.GetValue("CZ014", tmpLPlateSize).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLPlateSize.Equals("0") || tmpLPlateSize.Equals("5") || tmpLPlateSize.Equals("6"))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (!this.CheckPlateSizeDivAndPtypeDiv(tmpLCarTypeCd, tmpLPtypeDiv, tmpLPlateSize))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                            {
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
+                            }
+                            else
+                            {
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
+                            }
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 希望番号
+                        //希望番号　先頭0は入力出来ない
+                        if (tmpLSerialSpecno.Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (!Regex.Replace(tmpLSerialSpecno, "[0-9]", string.Empty).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLSerialSpecno.Substring(0, 1).Equals("0"))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (int.Parse(tmpLSerialSpecno) < 1 | int.Parse(tmpLSerialSpecno) > 9999)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "希望番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 車台番号
+                        if (tmpLChassisno.Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLChassisno.Length < 2)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLChassisno.Length > 23)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLChassisno.IndexOf(' ') >= 0)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLChassisno.Length <= 3 & Regex.Replace(tmpLChassisno, "[0-9]", string.Empty).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (!Regex.Replace(tmpLChassisno, "[A-Z_0-9/-]", string.Empty).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "車台番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 車両使用者
+                        StringInfo tmpUserNameString = new StringInfo(tmpLUserName);
+                        if (tmpLUserName.Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpUserNameString.LengthInTextElements > 30)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (CommonCheck.CheckWidthIncluded(tmpLUserName, CommonCheck.FullHalfFlg.Half))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpUserNameString.SubstringByTextElements(0, 1).Equals(((char)0x3000).ToString()))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "使用者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 標板地名
+                        StringInfo tmpPlatePlaceNameString = new StringInfo(tmpLPlatePlaceName);
+                        if (tmpLPlatePlaceName.Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpPlatePlaceNameString.LengthInTextElements > 4)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (CommonCheck.CheckWidthIncluded(tmpLPlatePlaceName, CommonCheck.FullHalfFlg.Half))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (tmpLPlatePlaceName.IndexOf('　') >= 0)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板地名（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 使用場所
+                        StringInfo tmpUsePositionBasesString = new StringInfo(tmpLUsePositionBases);
+                        if (tmpLUsePositionBases.Equals(string.Empty))
+                        {
+                            if (tmpLDealerCd.Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "使用の本拠の位置（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "使用の本拠の位置（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+
+                        }
+                        else if (tmpUsePositionBasesString.LengthInTextElements > 15)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "使用の本拠の位置（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "使用の本拠の位置（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (CommonCheck.CheckWidthIncluded(tmpLUsePositionBases, CommonCheck.FullHalfFlg.Half))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "使用の本拠の位置（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "使用の本拠の位置（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region 自動車検査証に記載されている登録番号・車両番号
+                        bool isHasError = false;
+                        StringInfo tmpOldPlatePlaceNameString = new StringInfo(tmpLOldPlatePlaceName);
+                        if (!tmpLOldPlatePlaceName.Equals(string.Empty))
+                        {
+                            if (tmpOldPlatePlaceNameString.LengthInTextElements > 4)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                                isHasError = true;
+                            }
+                            else if (CommonCheck.CheckWidthIncluded(tmpLOldPlatePlaceName, CommonCheck.FullHalfFlg.Half))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                                isHasError = true;
+                            }
+                            else if (tmpLOldPlatePlaceName.IndexOf('　') >= 0)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                                isHasError = true;
+                            }
+                            else if (tmpLCarTypeCd.Equals("1") & (tmpLOldPlatePlaceName.Equals("茨城") | tmpLOldPlatePlaceName.Equals("埼玉")))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                                isHasError = true;
+                            }
+                            else if (tmpLOldPlatePlaceName.Equals("愛媛旧"))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                                isHasError = true;
+                            }
+                        }
+
+                        if (isHasError == false)
+                        {
+                            if (!tmpLOldGroupno.Equals(string.Empty))
+                            {
+                                if (tmpLOldGroupno.Length > 3)
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                                else if (!Regex.Replace(tmpLOldGroupno, "[A-Z_0-9]", string.Empty).Equals(string.Empty))
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                                else if (!Regex.Replace(tmpLOldGroupno.Substring(0, 1), "[0-9]", string.Empty).Equals(string.Empty))
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                                else if (tmpLOldGroupno.Length >= 2 && Regex.Replace(tmpLOldGroupno.Substring(1), "[A-Z]", string.Empty).Equals(string.Empty))
+                                {
+                                    if (tmpLOldGroupno.Length != 3)
+                                    {
+                                        if (strMessage.Equals(string.Empty))
+                                            strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                        else
+                                            strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                        isError = true;
+                                        isHasError = true;
+                                    }
+                                }
+                            }
+                        }
+
+                        if (isHasError == false)
+                        {
+                            if (!tmpLOldKanachar.Equals(string.Empty))
+                            {
+                                StringInfo tmpOldKanacharString = new StringInfo(tmpLOldKanachar);
+                                if (tmpOldKanacharString.LengthInTextElements != 1)
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                                else if ("あいうえかきくけこさすせそたちつてとなにぬねのはひふほまみむめもやゆよらりるれろわをＡＢＥＨＫＭＹ".IndexOf(tmpLOldKanachar) < 0)
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                            }
+                        }
+
+                        if (isHasError == false)
+                        {
+                            if (!tmpLOldSerialSpecno.Equals(string.Empty))
+                            {
+                                if (!Regex.Replace(tmpLOldSerialSpecno, "[0-9]", string.Empty).Equals(string.Empty))
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                                else if (tmpLOldSerialSpecno.Substring(0, 1).Equals("0"))
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                                else if (int.Parse(tmpLOldSerialSpecno) < 1 | int.Parse(tmpLOldSerialSpecno) > 9999)
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    isHasError = true;
+                                }
+                            }
+                        }
+
+                        if (isHasError == false)
+                        {
+                            if (!tmpLOldPlatePlaceName.Equals(string.Empty) ||
+                                !tmpLOldGroupno.Equals(string.Empty) ||
+                                !tmpLOldKanachar.Equals(string.Empty) ||
+                                !tmpLOldSerialSpecno.Equals(string.Empty))
+                            {
+                                if (tmpLOldPlatePlaceName.Equals(string.Empty) ||
+                                    tmpLOldGroupno.Equals(string.Empty) ||
+                                    tmpLOldKanachar.Equals(string.Empty) ||
+                                    tmpLOldSerialSpecno.Equals(string.Empty))
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                }
+                            }
+                        }
+                        #endregion
+
+                        #region 申込者情報
+                        StringInfo tmpApplnameString = new StringInfo(tmpLApplname);
+                        if (tmpLApplname.Equals(string.Empty))
+                        {
+                            if (tmpLDealerCd.Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "申込者氏名（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "申込者氏名（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        else if (tmpApplnameString.LengthInTextElements > 30)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "申込者氏名（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "申込者氏名（" + initRowCount.ToString() + "行目）");
+                            isError = true;                                        
+                        }
+                        else if (CommonCheck.CheckWidthIncluded(tmpLApplname, CommonCheck.FullHalfFlg.Half))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "申込者氏名（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "申込者氏名（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+
+                        if (tmpLContactTelno.Equals(string.Empty))
+                        {
+                            if (tmpLDealerCd.Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "連絡先電話番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "連絡先電話番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        else if (tmpLContactTelno.Length > 20)
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "連絡先電話番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "連絡先電話番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (!Regex.Replace(tmpLContactTelno, "[0-9/-]", string.Empty).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "連絡先電話番号（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "連絡先電話番号（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+
+                        #region ＯＳＳ限定型式申込
+                        string tmpStrOsstypeAppl = tmpLOsstypeAppl;
+
+                        if (CodeUtil.GetValue("CZ111", tmpStrOsstypeAppl).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "OSS限定型式申込（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "OSS限定型式申込（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                            //OSS限定型式申込が"1"ある場合
+                        else if (tmpStrOsstypeAppl.Equals("1"))
+                        {
+                            if (!tmpLOldGroupno.Equals(string.Empty) ||
+                                !tmpLOldKanachar.Equals(string.Empty) ||
+                                !tmpLOldSerialSpecno.Equals(string.Empty) ||
+                                !tmpLOldPlatePlaceName.Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "OSS限定型式申込（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "OSS限定型式申込（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        #endregion
+
+                        #region 寄付金
+                        StringInfo tmpContributorString = new StringInfo(tmpLContributor);
+                        if (!tmpLContribution.Equals(string.Empty))
+                        {
+                            if (tmpLContribution.Length > 7)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (!Regex.Replace(tmpLContribution, "[0-9]", string.Empty).Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (tmpLContribution.Substring(0, 1).Equals("0"))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }                                        
+                        }
+                        if (!tmpLContributor.Equals(string.Empty))
+                        {
+                            if (tmpContributorString.LengthInTextElements > 30)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (CommonCheck.CheckWidthIncluded(tmpLContributor, CommonCheck.FullHalfFlg.Half))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (tmpContributorString.SubstringByTextElements(0, 1).Equals(((Char)0x3000).ToString()))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        if (!tmpLContributorAddressY.Equals(string.Empty))
+                        {
+                            if (tmpLContributorAddressY.Length != 7)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (!Regex.Replace(tmpLContributorAddressY, "[0-9]", string.Empty).Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        StringInfo tmpLContributorAddressString = new StringInfo(tmpLContributorAddress);
+                        if (!tmpLContributorAddress.Equals(string.Empty))
+                        {
+                            if (tmpLContributorAddressString.LengthInTextElements > 100)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (CommonCheck.CheckWidthIncluded(tmpLContributorAddress, CommonCheck.FullHalfFlg.Half))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (tmpLContributorAddressString.SubstringByTextElements(0, 1).Equals(((Char)0x3000).ToString()))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        if (!tmpLContributionGroupDiv.Equals(string.Empty))
+                        {
+                            if (CodeUtil.GetValue("CZ288", tmpLContributionGroupDiv).Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (tmpLContributionGroupDiv.Equals("0") || tmpLContributionGroupDiv.Equals("1")
+                                || tmpLContributionGroupDiv.Equals("2"))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        if (!tmpLContributionCertificateNo.Equals(string.Empty))
+                        {
+                            if (tmpLContributionCertificateNo.Length != 10)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (!Regex.Replace(tmpLContributionCertificateNo, "[0-9]", string.Empty).Equals(string.Empty))
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }
+                        #endregion
+
+                        #region メールアドレス
+                        if (!tmpMailadress.Equals(string.Empty))
+                        {
+                            if (tmpMailadress.Length > 50)
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "連絡先メールアドレス（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "連絡先メールアドレス（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                            else if (Regex.IsMatch(tmpMailadress, @"^[0-9a-zA-Z][0-9a-zA-Z\\.\\_\\-]*@[0-9a-zA-Z\\.\\_\\-]+$", RegexOptions.IgnoreCase))
+                            {
+                                if (tmpMailadress.IndexOf(@"\") >= 0)
+                                {
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "連絡先メールアドレス（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "連絡先メールアドレス（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                }
+                            }
+                            else
+                            {
+                                if (strMessage.Equals(string.Empty))
+                                    strMessage = MsgUtil.GetMessageString("ML001E", "連絡先メールアドレス（" + initRowCount.ToString() + "行目）");
+                                else
+                                    strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "連絡先メールアドレス（" + initRowCount.ToString() + "行目）");
+                                isError = true;
+                            }
+                        }      
+                        #endregion
+
+                        #region 申込結果
+                        if (CodeUtil.GetValue("CA010", tmpLProcstatus).Equals(string.Empty))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "申込結果（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "申込結果（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        else if (!tmpLProcstatus.Equals("0"))
+                        {
+                            if (strMessage.Equals(string.Empty))
+                                strMessage = MsgUtil.GetMessageString("ML001E", "申込結果（" + initRowCount.ToString() + "行目）");
+                            else
+                                strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "申込結果（" + initRowCount.ToString() + "行目）");
+                            isError = true;
+                        }
+                        #endregion
+                        
+                        #region 寄付金情報チェック
+                        if (!isError)
+                        {
+                            InputCheck chkList = new InputCheck();
+                            //寄付金情報チェック
+                            switch (chkList.ContributionCheck("1", tmpLPkind
+                                                                    , tmpLContribution
+                                                                    , tmpLContributor
+                                                                    , tmpLContributorAddressY
+                                                                    , tmpLContributorAddress
+                                                                    , tmpLContributionGroupDiv
+                                                                    , tmpLContributionCertificateNo))
+                            {
+                                case "02":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "03":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "05":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "06":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "07":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "09":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "10":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "11":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "12":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "13":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "19":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "20":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "21":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "22":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "23":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "24":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "25":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                                case "26":
+                                    if (strMessage.Equals(string.Empty))
+                                        strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    else
+                                        strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
+                                    isError = true;
+                                    break;
+                            }
+                        }
+                        #endregion
+
+                        if (isError)
+                        {
+                            Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                        MethodBase.GetCurrentMethod().Name, "ファイル存在チェック　" + "エラーメッセージ表示"
+                                        , string.Empty);
+
+                            DialogResult resultkyj = MessageBox.Show(strMessage, string.Empty,
+                                    MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                            strMessage = Regex.Replace(strMessage, Environment.NewLine, "/");
+
+                            Logger.Error(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                        MethodBase.GetCurrentMethod().Name, strMessage);
+
+                            Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                                MethodBase.GetCurrentMethod().Name, strMessage, resultkyj.ToString());
+                            return false;
+                        }
+                        else
+                        {
+                            //明細取込
+                            if (tmpLStatus.Equals("0") & tmpLProcstatus.Equals("0"))
+                            {
+                                Hashtable tmphashtable = new Hashtable();
+                                tmphashtable.Add("DEALERCD", tmpLDealerCd);
+                                tmphashtable.Add("NO", tmpLrecordNumber);
+                                tmphashtable.Add("PTYPE", tmpLCarTypeCd);
+                                tmphashtable.Add("CARTYPE", tmpLPtypeDiv);
+                                tmphashtable.Add("USE", tmpLUse);
+                                tmphashtable.Add("PKIND", tmpLPkind);
+                                tmphashtable.Add("PLATESIZE", tmpLPlateSize);
+                                tmphashtable.Add("SERIALSPECNO", tmpLSerialSpecno);
+                                tmphashtable.Add("CHASSISNO", tmpLChassisno);
+                                tmphashtable.Add("USERNAME", tmpLUserName);
+                                tmphashtable.Add("PLATEPLACENAME", tmpLPlatePlaceName);
+                                tmphashtable.Add("USEPOSITIONBASES", tmpLUsePositionBases);
+                                tmphashtable.Add("OLDPLATEPLACENAME", tmpLOldPlatePlaceName);
+                                tmphashtable.Add("OLDGROUPNO", tmpLOldGroupno);
+                                tmphashtable.Add("OLDKANACHAR", tmpLOldKanachar);
+                                tmphashtable.Add("OLDSERIALSPECNO", tmpLOldSerialSpecno);
+                                tmphashtable.Add("APPLNAME", tmpLApplname);
+                                tmphashtable.Add("CONTACTTELNO", tmpLContactTelno);
+                                tmphashtable.Add("MAILADDRESS", tmpMailadress);
+                                tmphashtable.Add("OSSTYPEAPPL", tmpLOsstypeAppl);
+                                tmphashtable.Add("CONTRIBUTION", tmpLContribution);
+                                tmphashtable.Add("CONTRIBUTOR", tmpLContributor);
+                                tmphashtable.Add("CONTRIBUTOR_Y_ADDRESS", tmpLContributorAddressY);
+                                tmphashtable.Add("CONTRIBUTOR_ADDRESS", tmpLContributorAddress);
+                                tmphashtable.Add("CONTRIBUTION_GROUP_DIV", tmpLContributionGroupDiv);
+                                tmphashtable.Add("CONTRIBUTION_CERTIFICATE_NO", tmpLContributionCertificateNo);
+                                tmphashtable.Add("PROCSTATUS", tmpLProcstatus);
+                                kibouApplList.Add(tmphashtable);
+                            }
+                        }
+                    }
+                }
+                finally
+                {
+                    if (!extenstion.Equals(".csv"))
+                    {
+                        //復号化した一時ファイルを削除
+                        if (enctmpFile != null)
+                            foreach (string tmpFile in enctmpFile)
+                            {
+                                if ((tmpFile != null) && !tmpFile.Equals(string.Empty))
+                                    if (File.Exists(tmpFile))
+                                        File.Delete(tmpFile);
+                            }
+                        
+                        //一時ワーク削除
+                        if (Directory.Exists(Application.StartupPath + "\\tmp\\"))
+                            Directory.Delete(Application.StartupPath + "\\tmp\\", true);
+                    }
+                }
+                Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                             MethodBase.GetCurrentMethod().Name, "ファイル読込 終了"
+                             , string.Empty);
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
+            }
+            finally
+            {
+                System.Windows.Forms.Cursor.Current = Cursors.Default;
+
+                //ログ出力
+                Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
+                            MethodBase.GetCurrentMethod().Name, "MethodEnd");
+            }
+        }
+
+        /// <summary>
+        /// 標板サイズ区分と車種が一致しているかどうか判断する。
+        /// </summary>
+        /// <param name="strPtypeDiv">車種分類</param>
+        /// <param name="strCarTypeCd">自動車種別</param>
+        /// <param name="strPlateSizeDiv">標板サイズ区分</param>
+        /// <returns>
+        /// true： 一致している
+        /// false： 一致していない
+        /// </returns>
+        private bool CheckPlateSizeDivAndPtypeDiv(string strPtypeDiv, string strCarTypeCd, string strPlateSizeDiv)
+        {
+            bool blResult = true;
+
+            // 使用用途分類が事業用
+            if (strPtypeDiv.Equals("1"))
+            {
+                //　自動車種別が貨物車等 かつ　標板サイズ区分が小型版
+                if (((strCarTypeCd == "3")
+                    || (strCarTypeCd == "4")
+                    || (strCarTypeCd == "5")
+                    || (strCarTypeCd == "9")
+                    || (strCarTypeCd == "0"))
+                    && (((!strPlateSizeDiv.Equals("3")) && (!strPlateSizeDiv.Equals("4")))))
+                {
+                    blResult = false;
+                }
+            }
+            // 使用用途分類が自家用
+            else if (strPtypeDiv.Equals("2"))
+            {
+                // 標板サイズ区分が小型版
+                if ((!strPlateSizeDiv.Equals("3")) && (!strPlateSizeDiv.Equals("4")))
+                {
+                    blResult = false;
+                }
+            }
+
+            return blResult;
+        }
+        #endregion
+    }
+}
