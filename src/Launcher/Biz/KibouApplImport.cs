@@ -117,7 +117,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
 
                 //選択したファイル名を取得
                 filePath = ofd.FileName;
-                selFileName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+                selFileName = Path.GetFileName(filePath);
                 //拡張子判定
                 int extensionIndex = selFileName.LastIndexOf(".");
                 extension = extensionIndex < 0 ? string.Empty : selFileName.Substring(extensionIndex);
@@ -302,7 +302,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                     foreach (string readFile in readFiles)
                     {
                         //フォルダにあるファイルのファイル名を切り取り
-                        string file = readFile.Substring(readFile.LastIndexOf("\\") + 1);
+                        string file = Path.GetFileName(readFile);
 
                         //初期化
                         strSelectgroup = string.Empty;
@@ -447,7 +447,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strHeadErrCheck = true;
                             }
                         }
-                        else if (tmpLDealerCd.Equals(string.Empty) & ClsAplSet.ChooseFlg.Equals("0"))
+                        else if (tmpLDealerCd.Equals(string.Empty) & AppLauncher.ClsAplSet.ChooseFlg.Equals("0"))
                         {
                             if (strErrorMessage.Equals(string.Empty))
                                 strErrorMessage = MsgUtil.GetMessageString("ML001E", "ディーラコード");

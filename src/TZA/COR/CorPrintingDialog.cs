@@ -117,7 +117,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.COR
             this.picAccess.BackColor = System.Drawing.Color.Transparent;
             this.picAccess.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.picAccess.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            this.picAccess.Image = global::Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Properties.Resources.プリンタアニメ;
+            this.picAccess.Image = global::Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TAA.Properties.Resources.プリンタアニメ;
             this.picAccess.Location = new System.Drawing.Point(10, 13);
             this.picAccess.Name = "picAccess";
             this.picAccess.Size = new System.Drawing.Size(100, 100);
