@@ -20,7 +20,7 @@ namespace ApplyTool.Tests
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + "/";
             FieldInfo loggerSetting = typeof(Logger).GetField("setting", BindingFlags.NonPublic | BindingFlags.Static);
             object appSetting = loggerSetting.GetValue(null);
-            // Size limit 0 MB: every write finds the file full and rotates it first.
+            // Size limit 0 MB: every write finds the file past it and rotates it first.
             AppLauncher.ClsLogSetting = new LogSetting { logOutputPath = dir, logLevel = Logger.LogLevel.Warn, logPrefix = "t", logFileSize = 0, logRotate = 2 };
             try
             {

@@ -100,7 +100,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Util
             lock (lockObj)
             {
                 string logFile = setting.logOutputPath + setting.logPrefix + ".log";
-                if (File.Exists(logFile) && new FileInfo(logFile).Length >= (long)setting.logFileSize * 1024 * 1024)
+                if (File.Exists(logFile) && new FileInfo(logFile).Length > (long)setting.logFileSize * 1024 * 1024)
                 {
                     Rotate(logFile);
                 }
