@@ -652,10 +652,10 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Const
         #region 車種区分（４輪以上車）
 
         /// <summary>乗用（四輪車）</summary>
-        public const string CA008_FREIGHT_4WHEEL = "4";
+        public const string CA008_RIDE_4WHEEL = "4";
 
         /// <summary>貨物（四輪以上車）</summary>
-        public const string CA008_RIDE_4WHEEL = "5";
+        public const string CA008_FREIGHT_4WHEEL = "5";
 
         /// <summary>特殊（三輪車）</summary>
         public const string CA008_SPECIAL_KIND = "8";
