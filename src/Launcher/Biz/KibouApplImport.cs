@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool;
+using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Const;
 using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Context;
 using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Message;
 using Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.Util;
@@ -1647,36 +1648,36 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
         /// <summary>
         /// 標板サイズ区分と車種が一致しているかどうか判断する。
         /// </summary>
-        /// <param name="strPtypeDiv">車種分類</param>
         /// <param name="strCarTypeCd">自動車種別</param>
+        /// <param name="strPtypeDiv">車種分類</param>
         /// <param name="strPlateSizeDiv">標板サイズ区分</param>
         /// <returns>
         /// true： 一致している
         /// false： 一致していない
         /// </returns>
-        private bool CheckPlateSizeDivAndPtypeDiv(string strPtypeDiv, string strCarTypeCd, string strPlateSizeDiv)
+        private bool CheckPlateSizeDivAndPtypeDiv(string strCarTypeCd, string strPtypeDiv, string strPlateSizeDiv)
         {
             bool blResult = true;
 
-            // 使用用途分類が事業用
-            if (strPtypeDiv.Equals("1"))
+            // 自動車種別が登録車
+            if (strCarTypeCd.Equals(CodeConst.CZ076_REG))
             {
-                //　自動車種別が貨物車等 かつ　標板サイズ区分が小型版
-                if (((strCarTypeCd == "3")
-                    || (strCarTypeCd == "4")
-                    || (strCarTypeCd == "5")
-                    || (strCarTypeCd == "9")
-                    || (strCarTypeCd == "0"))
-                    && (((!strPlateSizeDiv.Equals("3")) && (!strPlateSizeDiv.Equals("4")))))
+                //　車種分類が普通乗用・小型貨物・小型乗用・大型特殊・建設用 かつ　標板サイズ区分が中板以外
+                if (((strPtypeDiv == CodeConst.CJ001_NORMAL_RIDE)
+                    || (strPtypeDiv == CodeConst.CJ001_SMALL_FREIGHT)
+                    || (strPtypeDiv == CodeConst.CJ001_SMALL_RIDE)
+                    || (strPtypeDiv == CodeConst.CJ001_BIG_SPECIAL)
+                    || (strPtypeDiv == CodeConst.CJ001_CONSTRUCT))
+                    && (((!strPlateSizeDiv.Equals(CodeConst.CZ014_MIDDLE1)) && (!strPlateSizeDiv.Equals(CodeConst.CZ014_MIDDLE2)))))
                 {
                     blResult = false;
                 }
             }
-            // 使用用途分類が自家用
-            else if (strPtypeDiv.Equals("2"))
+            // 自動車種別が軽自動車
+            else if (strCarTypeCd.Equals(CodeConst.CZ076_CAR))
             {
-                // 標板サイズ区分が小型版
-                if ((!strPlateSizeDiv.Equals("3")) && (!strPlateSizeDiv.Equals("4")))
+                // 標板サイズ区分が中板以外
+                if ((!strPlateSizeDiv.Equals(CodeConst.CZ014_MIDDLE1)) && (!strPlateSizeDiv.Equals(CodeConst.CZ014_MIDDLE2)))
                 {
                     blResult = false;
                 }
