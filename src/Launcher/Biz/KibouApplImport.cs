@@ -621,7 +621,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
 
                         #region 自動車種別
                         //自動車種別
-                        if (CodeUtil.GetValue("CZ076", tmpLCarTypeCd).Equals(string.Empty))
+                        if (CodeUtil.GetValue(CodeConst.CZ076, tmpLCarTypeCd).Equals(string.Empty))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "自動車種別（" + initRowCount.ToString() + "行目）");
@@ -633,9 +633,9 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
 
                         #region 車種分類
                         //車種分類
-                        if (tmpLCarTypeCd.Equals("1"))
+                        if (tmpLCarTypeCd.Equals(CodeConst.CZ076_REG))
                         {
-                            if (CodeUtil.GetValue("CJ001", tmpLPtypeDiv).Equals(string.Empty))
+                            if (CodeUtil.GetValue(CodeConst.CJ001, tmpLPtypeDiv).Equals(string.Empty))
                             {
                                 if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "車種分類（" + initRowCount.ToString() + "行目）");
@@ -644,9 +644,9 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 isError = true;
                             }
                         }
-                        else if (tmpLCarTypeCd.Equals("2"))
+                        else if (tmpLCarTypeCd.Equals(CodeConst.CZ076_CAR))
                         {
-                            if (CodeUtil.GetValue("CJ002", tmpLPtypeDiv).Equals(string.Empty))
+                            if (CodeUtil.GetValue(CodeConst.CJ002, tmpLPtypeDiv).Equals(string.Empty))
                             {
                                 if (strMessage.Equals(string.Empty))
                                     strMessage = MsgUtil.GetMessageString("ML001E", "車種分類（" + initRowCount.ToString() + "行目）");
@@ -659,7 +659,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
 
                         #region 用途
                         //用途
-                        if (CodeUtil.GetValue("CJ003", tmpLUse).Equals(string.Empty))
+                        if (CodeUtil.GetValue(CodeConst.CJ003, tmpLUse).Equals(string.Empty))
                         {
                             if (strMessage.Equals(string.Empty))
                                     strMessage = MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
@@ -667,9 +667,9 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
                             isError = true;
                         }
-                        else if (tmpLCarTypeCd.Equals("1"))
+                        else if (tmpLCarTypeCd.Equals(CodeConst.CZ076_REG))
                         {
-                            if ((tmpLPtypeDiv.Equals("9") | tmpLPtypeDiv.Equals("0")) & tmpLUse.Equals("3"))
+                            if ((tmpLPtypeDiv.Equals(CodeConst.CJ001_BIG_SPECIAL) | tmpLPtypeDiv.Equals(CodeConst.CJ001_CONSTRUCT)) & tmpLUse.Equals(CodeConst.CJ003_RENTAL))
                             {
                                 if (strMessage.Equals(string.Empty))
                                     strMessage = MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
@@ -678,9 +678,9 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 isError = true;
                             }
                         }
-                        else if (tmpLCarTypeCd.Equals("2"))
+                        else if (tmpLCarTypeCd.Equals(CodeConst.CZ076_CAR))
                         {
-                            if (!tmpLUse.Equals("1"))
+                            if (!tmpLUse.Equals(CodeConst.CJ003_MYCAR))
                             {
                                 if (strMessage.Equals(string.Empty))
                                     strMessage = MsgUtil.GetMessageString("ML001E", "用途（" + initRowCount.ToString() + "行目）");
@@ -693,7 +693,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
 
                         #region 標板種類
                         //標板種類
-                        if (CodeUtil.GetValue("CZ010", tmpLPkind).Equals(string.Empty))
+                        if (CodeUtil.GetValue(CodeConst.CZ010, tmpLPkind).Equals(string.Empty))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
@@ -701,7 +701,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
                             isError = true;
                         }
-                        else if (tmpLPkind.Equals("3") || tmpLPkind.Equals("4"))
+                        else if (tmpLPkind.Equals(CodeConst.CZ010_RUGBY_CO) || tmpLPkind.Equals(CodeConst.CZ010_RUGBY_NOT_CO))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
@@ -709,8 +709,8 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
                             isError = true;
                         }
-                        else if (tmpLPkind.Equals("5") || tmpLPkind.Equals("6") || tmpLPkind.Equals("A")
-                            || tmpLPkind.Equals("B") || tmpLPkind.Equals("C") || tmpLPkind.Equals("D"))
+                        else if (tmpLPkind.Equals(CodeConst.CZ010_OLYPARA_CO) || tmpLPkind.Equals(CodeConst.CZ010_OLYPARA_NOT_CO) || tmpLPkind.Equals(CodeConst.CZ010_OLYMPIC_CO)
+                            || tmpLPkind.Equals(CodeConst.CZ010_OLYMPIC_NOT_CO) || tmpLPkind.Equals(CodeConst.CZ010_PARALYMPIC_CO) || tmpLPkind.Equals(CodeConst.CZ010_PARALYMPIC_NOT_CO))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "標板種類（" + initRowCount.ToString() + "行目）");
@@ -722,7 +722,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
 
                         #region 標板サイズ区分
                         //標板サイズ区分
-                        if (CodeUtil.GetValue("CZ014", tmpLPlateSize).Equals(string.Empty))
+                        if (CodeUtil.GetValue(CodeConst.CZ014, tmpLPlateSize).Equals(string.Empty))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
@@ -730,7 +730,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
                             isError = true;
                         }
-                        else if (tmpLPlateSize.Equals("0") || tmpLPlateSize.Equals("5") || tmpLPlateSize.Equals("6"))
+                        else if (tmpLPlateSize.Equals(CodeConst.CZ014_NO_TARGET) || tmpLPlateSize.Equals(CodeConst.CZ014_SMALL1) || tmpLPlateSize.Equals(CodeConst.CZ014_SMALL2))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "標板の大きさと枚数（" + initRowCount.ToString() + "行目）");
@@ -975,7 +975,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 isError = true;
                                 isHasError = true;
                             }
-                            else if (tmpLCarTypeCd.Equals("1") & (tmpLOldPlatePlaceName.Equals("茨城") | tmpLOldPlatePlaceName.Equals("埼玉")))
+                            else if (tmpLCarTypeCd.Equals(CodeConst.CZ076_REG) & (tmpLOldPlatePlaceName.Equals("茨城") | tmpLOldPlatePlaceName.Equals("埼玉")))
                             {
                                 if (strMessage.Equals(string.Empty))
                                     strMessage = MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
@@ -1185,7 +1185,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         #region ＯＳＳ限定型式申込
                         string tmpStrOsstypeAppl = tmpLOsstypeAppl;
 
-                        if (CodeUtil.GetValue("CZ111", tmpStrOsstypeAppl).Equals(string.Empty))
+                        if (CodeUtil.GetValue(CodeConst.CZ111, tmpStrOsstypeAppl).Equals(string.Empty))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "OSS限定型式申込（" + initRowCount.ToString() + "行目）");
@@ -1194,7 +1194,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                             isError = true;
                         }
                             //OSS限定型式申込が"1"ある場合
-                        else if (tmpStrOsstypeAppl.Equals("1"))
+                        else if (tmpStrOsstypeAppl.Equals(CodeConst.CZ111_OSS))
                         {
                             if (!tmpLOldGroupno.Equals(string.Empty) ||
                                 !tmpLOldKanachar.Equals(string.Empty) ||
@@ -1315,7 +1315,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         }
                         if (!tmpLContributionGroupDiv.Equals(string.Empty))
                         {
-                            if (CodeUtil.GetValue("CZ288", tmpLContributionGroupDiv).Equals(string.Empty))
+                            if (CodeUtil.GetValue(CodeConst.CZ288, tmpLContributionGroupDiv).Equals(string.Empty))
                             {
                                 if (strMessage.Equals(string.Empty))
                                     strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
@@ -1323,8 +1323,8 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                 isError = true;
                             }
-                            else if (tmpLContributionGroupDiv.Equals("0") || tmpLContributionGroupDiv.Equals("1")
-                                || tmpLContributionGroupDiv.Equals("2"))
+                            else if (tmpLContributionGroupDiv.Equals(CodeConst.CZ288_NOT_CONTRIBUTION) || tmpLContributionGroupDiv.Equals(CodeConst.CZ288_RUGBY)
+                                || tmpLContributionGroupDiv.Equals(CodeConst.CZ288_OLYPARA))
                             {
                                 if (strMessage.Equals(string.Empty))
                                     strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
@@ -1388,7 +1388,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         #endregion
 
                         #region 申込結果
-                        if (CodeUtil.GetValue("CA010", tmpLProcstatus).Equals(string.Empty))
+                        if (CodeUtil.GetValue(CodeConst.CA010, tmpLProcstatus).Equals(string.Empty))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "申込結果（" + initRowCount.ToString() + "行目）");
@@ -1396,7 +1396,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "申込結果（" + initRowCount.ToString() + "行目）");
                             isError = true;
                         }
-                        else if (!tmpLProcstatus.Equals("0"))
+                        else if (!tmpLProcstatus.Equals(CodeConst.CA010_UNSETTLED))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "申込結果（" + initRowCount.ToString() + "行目）");
@@ -1419,126 +1419,126 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                                                     , tmpLContributionGroupDiv
                                                                     , tmpLContributionCertificateNo))
                             {
-                                case "02":
+                                case CodeConst.CZ296_CONTRIBUTION_REQUIRED_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "03":
+                                case CodeConst.CZ296_CONTRIBUTION_NO_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "05":
+                                case CodeConst.CZ296_CONTRIBUTION_NAME_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "06":
+                                case CodeConst.CZ296_CONTRIBUTION_ADDR_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "07":
+                                case CodeConst.CZ296_CONTRIBUTION_GROUP_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "09":
+                                case CodeConst.CZ296_CONTRIBUTION_NO_NAME_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "10":
+                                case CodeConst.CZ296_CONTRIBUTION_NO_ZIP_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "11":
+                                case CodeConst.CZ296_CONTRIBUTION_NO_ADDR_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "12":
+                                case CodeConst.CZ296_CONTRIBUTION_NO_GROUP_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "13":
+                                case CodeConst.CZ296_CONTRIBUTION_NO_ANY_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金受領証明書番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "19":
+                                case CodeConst.CZ296_CONTRIBUTION_MAX_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "20":
+                                case CodeConst.CZ296_CONTRIBUTION_MIN_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "21":
+                                case CodeConst.CZ296_CONTRIBUTION_UNIT_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付金（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "22":
+                                case CodeConst.CZ296_CONTRIBUTION_ANY_NAME_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の氏名又は名称（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "23":
+                                case CodeConst.CZ296_CONTRIBUTION_ANY_ZIP_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者住所(郵便番号)（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "24":
+                                case CodeConst.CZ296_CONTRIBUTION_ANY_ADDR_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付者の住所（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "25":
+                                case CodeConst.CZ296_CONTRIBUTION_ANY_GROUP_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                     isError = true;
                                     break;
-                                case "26":
+                                case CodeConst.CZ296_CONTRIBUTION_TARGET_PKIND_ERROR:
                                     if (strMessage.Equals(string.Empty))
                                         strMessage = MsgUtil.GetMessageString("ML001E", "寄付先（" + initRowCount.ToString() + "行目）");
                                     else
@@ -1570,7 +1570,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         else
                         {
                             //明細取込
-                            if (tmpLStatus.Equals("0") & tmpLProcstatus.Equals("0"))
+                            if (tmpLStatus.Equals("0") & tmpLProcstatus.Equals(CodeConst.CA010_UNSETTLED))
                             {
                                 Hashtable tmphashtable = new Hashtable();
                                 tmphashtable.Add("DEALERCD", tmpLDealerCd);
