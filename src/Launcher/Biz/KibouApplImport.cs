@@ -186,7 +186,6 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
 
                 string[] readFiles = null;
                 int readFilesCount = 0;
-                string strCopyFileName = null;
                 bool blHeadChk = true;
                 bool blHeadRead = false;
                 bool strHeadErrCheck = false;
@@ -289,8 +288,6 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 MethodBase.GetCurrentMethod().Name, "ファイルコピー"
                                 , string.Empty);
 
-                    strCopyFileName = strFileDirectory;
-
                     if (string.Equals(strReadFileName, string.Empty))
                     {
                         blHeadChk = true;
@@ -328,13 +325,13 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                             string targetFile = null;
                             if (extenstion.Equals(".csv"))
                             {
-                                targetFile = strCopyFileName + file;
+                                targetFile = strFileDirectory + file;
                             }
                             else
                             {
                                 //復号化する
                                 strSelectgroup = file.Replace(".enc", ".csv");
-                                targetFile = strCopyFileName + strSelectgroup;
+                                targetFile = strFileDirectory + strSelectgroup;
                                 if (File.Exists(targetFile))
                                 {
                                     if (!Directory.Exists(startupPath + "\\tmp\\"))
@@ -1183,9 +1180,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         #endregion
 
                         #region ＯＳＳ限定型式申込
-                        string tmpStrOsstypeAppl = tmpLOsstypeAppl;
-
-                        if (CodeUtil.GetValue(CodeConst.CZ111, tmpStrOsstypeAppl).Equals(string.Empty))
+                        if (CodeUtil.GetValue(CodeConst.CZ111, tmpLOsstypeAppl).Equals(string.Empty))
                         {
                             if (strMessage.Equals(string.Empty))
                                 strMessage = MsgUtil.GetMessageString("ML001E", "OSS限定型式申込（" + initRowCount.ToString() + "行目）");
@@ -1194,7 +1189,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                             isError = true;
                         }
                             //OSS限定型式申込が"1"ある場合
-                        else if (tmpStrOsstypeAppl.Equals(CodeConst.CZ111_OSS))
+                        else if (tmpLOsstypeAppl.Equals(CodeConst.CZ111_OSS))
                         {
                             if (!tmpLOldGroupno.Equals(string.Empty) ||
                                 !tmpLOldKanachar.Equals(string.Empty) ||
