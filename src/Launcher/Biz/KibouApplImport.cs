@@ -188,20 +188,20 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                 int readFilesCount = 0;
                 bool blHeadChk = true;
                 bool blHeadRead = false;
-                bool strHeadErrCheck = false;
-                string strSelectgroup = null;
+                bool blHeadErr = false;
+                string strDecryptFileName = null;
 
                 //ヘッダ部
                 string tmpLFormId = null;
                 string tmpLVersion = null;
                 string tmpLDealerCd = null;
-                string tmpLEsTentotal = null;
+                string tmpLTotalCount = null;
                 string tmpLStatus = null;
                 string tmpLpcDevice = null;
                 string tmpLPcNowDate = null;
 
-                string[] headlines = null;
-                string[] lines = null;
+                string[] fileLines = null;
+                string[] items = null;
                 string[] enctmpFile = null;
                 int enctmpFileCount = 0;
 
@@ -303,16 +303,16 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         string file = Path.GetFileName(readFile);
 
                         //初期化
-                        strSelectgroup = string.Empty;
+                        strDecryptFileName = string.Empty;
                         tmpLFormId = string.Empty;
                         tmpLVersion = string.Empty;
                         tmpLDealerCd = string.Empty;
-                        tmpLEsTentotal = string.Empty;
+                        tmpLTotalCount = string.Empty;
                         tmpLStatus = string.Empty;
                         tmpLpcDevice = string.Empty;
                         tmpLPcNowDate = string.Empty;
-                        headlines = null;
-                        lines = null;
+                        fileLines = null;
+                        items = null;
 
                         if (string.Equals(file, strReadFileName))
                         {
@@ -330,13 +330,13 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                             else
                             {
                                 //復号化する
-                                strSelectgroup = file.Replace(".enc", ".csv");
-                                targetFile = strFileDirectory + strSelectgroup;
+                                strDecryptFileName = file.Replace(".enc", ".csv");
+                                targetFile = strFileDirectory + strDecryptFileName;
                                 if (File.Exists(targetFile))
                                 {
                                     if (!Directory.Exists(startupPath + "\\tmp\\"))
                                         Directory.CreateDirectory(startupPath + "\\tmp\\");
-                                    targetFile = startupPath + "\\tmp\\" + strSelectgroup;
+                                    targetFile = startupPath + "\\tmp\\" + strDecryptFileName;
                                 }
                                 if (CryptoUtil.DecriptAesEcb("YOUR_AES_KEY", readFile, targetFile) == false)
                                 {
@@ -353,21 +353,21 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                             }
 
                             //ファイル読込
-                            headlines = System.IO.File.ReadAllLines(targetFile, enc);
+                            fileLines = System.IO.File.ReadAllLines(targetFile, enc);
 
                             Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
                                         MethodBase.GetCurrentMethod().Name, "ファイル読込" + targetFile
                                         , string.Empty);
 
-                            if (headlines == null || headlines.Length.Equals(0))
+                            if (fileLines == null || fileLines.Length.Equals(0))
                             {
                                 MsgUtil.MsgSelect("ML001E", "ヘッダ部のファイル形式");
                                 //読み取れない場合は処理終了
                                 return false;
                             }
 
-                            lines = headlines[0].Split(new char[] { ',' });
-                            if (!lines.Length.Equals(7))
+                            items = fileLines[0].Split(new char[] { ',' });
+                            if (!items.Length.Equals(7))
                             {
                                 MsgUtil.MsgSelect("ML001E", "ヘッダ部のファイル形式");
                                 Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
@@ -378,13 +378,13 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                             }
 
                             blHeadRead = true;
-                            tmpLFormId = lines[0];
-                            tmpLVersion = lines[1].Trim();
-                            tmpLDealerCd = lines[2];
-                            tmpLEsTentotal = lines[3];
-                            tmpLStatus = lines[4];
-                            tmpLpcDevice = lines[5];
-                            tmpLPcNowDate = lines[6];
+                            tmpLFormId = items[0];
+                            tmpLVersion = items[1].Trim();
+                            tmpLDealerCd = items[2];
+                            tmpLTotalCount = items[3];
+                            tmpLStatus = items[4];
+                            tmpLpcDevice = items[5];
+                            tmpLPcNowDate = items[6];
                             break;
                         }
                     }
@@ -406,7 +406,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                     if (tmpLStatus.Equals("1") || tmpLStatus.Equals("2") || tmpLStatus.Equals("9"))
                     {
                         strErrorMessage = MsgUtil.GetMessageString("ML012E");
-                        strHeadErrCheck = true;
+                        blHeadErr = true;
                     }
                     else
                     {
@@ -414,7 +414,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         if (tmpLFormId.Equals("A41") == false)
                         {
                             strErrorMessage = MsgUtil.GetMessageString("ML001E", "帳票ID");
-                            strHeadErrCheck = true;
+                            blHeadErr = true;
                         }
                         if (!tmpLVersion.Equals("3"))
                         {
@@ -422,7 +422,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strErrorMessage = MsgUtil.GetMessageString("ML001E", "バージョン");
                             else
                                 strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "バージョン");
-                            strHeadErrCheck = true;
+                            blHeadErr = true;
                         }
                         if (!tmpLDealerCd.Equals(string.Empty))
                         {
@@ -433,7 +433,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     strErrorMessage = MsgUtil.GetMessageString("ML001E", "ディーラコード");
                                 else
                                     strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ディーラコード");
-                                strHeadErrCheck = true;
+                                blHeadErr = true;
                             }
                             //レングスチェック
                             else if (tmpLDealerCd.Length != 6)
@@ -442,7 +442,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     strErrorMessage = MsgUtil.GetMessageString("ML001E", "ディーラコード");
                                 else
                                     strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ディーラコード");
-                                strHeadErrCheck = true;
+                                blHeadErr = true;
                             }
                         }
                         else if (tmpLDealerCd.Equals(string.Empty) & AppLauncher.ClsAplSet.ChooseFlg.Equals("0"))
@@ -451,37 +451,37 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strErrorMessage = MsgUtil.GetMessageString("ML001E", "ディーラコード");
                             else
                                 strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ディーラコード");
-                            strHeadErrCheck = true;
+                            blHeadErr = true;
                         }
 
-                        if (!tmpLEsTentotal.Equals(string.Empty))
+                        if (!tmpLTotalCount.Equals(string.Empty))
                         {
                             //"0"-"9"チェック
-                            if (!Regex.Replace(tmpLEsTentotal, "[0-9]", string.Empty).Equals(string.Empty))
+                            if (!Regex.Replace(tmpLTotalCount, "[0-9]", string.Empty).Equals(string.Empty))
                             {
                                 if (strErrorMessage.Equals(string.Empty))
                                     strErrorMessage = MsgUtil.GetMessageString("ML001E", "件数");
                                 else
                                     strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "件数");
-                                strHeadErrCheck = true;
+                                blHeadErr = true;
                             }
                             //件数の範囲チェック
-                            else if (int.Parse(tmpLEsTentotal) < 1 | int.Parse(tmpLEsTentotal) > 1000)
+                            else if (int.Parse(tmpLTotalCount) < 1 | int.Parse(tmpLTotalCount) > 1000)
                             {
                                 if (strErrorMessage.Equals(string.Empty))
                                     strErrorMessage = MsgUtil.GetMessageString("ML001E", "件数");
                                 else
                                     strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "件数");
-                                strHeadErrCheck = true;
+                                blHeadErr = true;
                             }
                             //件数と明細行数の一致チェック
-                            else if (!int.Parse(tmpLEsTentotal).Equals(headlines.Length - 1))
+                            else if (!int.Parse(tmpLTotalCount).Equals(fileLines.Length - 1))
                             {
                                 if (strErrorMessage.Equals(string.Empty))
                                     strErrorMessage = MsgUtil.GetMessageString("ML004E");
                                 else
                                     strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML004E");
-                                strHeadErrCheck = true;
+                                blHeadErr = true;
                             }
                         }
                         else
@@ -490,7 +490,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strErrorMessage = MsgUtil.GetMessageString("ML001E", "件数");
                             else
                                 strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "件数");
-                            strHeadErrCheck = true;
+                            blHeadErr = true;
                         }
                         //ステータスチェック
                         if (!tmpLStatus.Equals("0"))
@@ -499,7 +499,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strErrorMessage = MsgUtil.GetMessageString("ML001E", "ステータス");
                             else
                                 strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "ステータス");
-                            strHeadErrCheck = true;
+                            blHeadErr = true;
                         }
                         if (!tmpLpcDevice.Trim().Equals(string.Empty))
                         {
@@ -507,7 +507,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strErrorMessage = MsgUtil.GetMessageString("ML001E", "実施端末ID");
                             else
                                 strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "実施端末ID");
-                            strHeadErrCheck = true;
+                            blHeadErr = true;
                         }
                         if (!tmpLPcNowDate.Trim().Equals(string.Empty))
                         {
@@ -515,25 +515,25 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 strErrorMessage = MsgUtil.GetMessageString("ML001E", "実施日時");
                             else
                                 strErrorMessage = strErrorMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "実施日時");
-                            strHeadErrCheck = true;
+                            blHeadErr = true;
                         }
                     }
 
                     //エラーメッセージがある場合
-                    if (strHeadErrCheck == true)
+                    if (blHeadErr == true)
                     {
                         //エラーメッセージがある場合、エラー表示
                         Logger.Debug(MethodBase.GetCurrentMethod().DeclaringType.FullName,
                                 MethodBase.GetCurrentMethod().Name, "ヘッダーエラー表示"
                                 , string.Empty);
-                        DialogResult resultkyj = MessageBox.Show(strErrorMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        DialogResult result = MessageBox.Show(strErrorMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                         strErrorMessage = Regex.Replace(strErrorMessage, Environment.NewLine, "/");
                         Logger.Error(MethodBase.GetCurrentMethod().DeclaringType.FullName,
                                     MethodBase.GetCurrentMethod().Name, strErrorMessage);
 
                         Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
-                                        MethodBase.GetCurrentMethod().Name, strErrorMessage, resultkyj.ToString());
+                                        MethodBase.GetCurrentMethod().Name, strErrorMessage, result.ToString());
 
                         return false;
                     }
@@ -545,12 +545,12 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                     int initRowCount = 0;
 
                     //明細行
-                    for (int disRow = 1; disRow <= headlines.Length - 1; disRow++)
+                    for (int disRow = 1; disRow <= fileLines.Length - 1; disRow++)
                     {
                         initRowCount++;
-                        lines = headlines[disRow].Split(new char[] { ',' });
+                        items = fileLines[disRow].Split(new char[] { ',' });
 
-                        if (!lines.Length.Equals(30))
+                        if (!items.Length.Equals(30))
                         {
                             MsgUtil.MsgSelect("ML001E", "データ部のファイル形式（" + initRowCount.ToString() + "行目）");
 
@@ -561,32 +561,32 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                             return false;
                         }
 
-                        tmpLrecordNumber = lines[0];
-                        tmpLCarTypeCd = lines[1];
-                        tmpLPtypeDiv = lines[2];
-                        tmpLUse = lines[3];
-                        tmpLPkind = lines[4];
-                        tmpLPlateSize = lines[5];
-                        tmpLSerialSpecno = lines[6];
-                        tmpLChassisno = lines[7];
-                        tmpLUserName = lines[8];
-                        tmpLPlatePlaceName = lines[9];
-                        tmpLUsePositionBases = lines[10];
-                        tmpLOldPlatePlaceName = lines[11];
-                        tmpLOldGroupno = lines[12].Trim();
-                        tmpLOldKanachar = lines[13];
-                        tmpLOldSerialSpecno = lines[14];
-                        tmpLApplname = lines[15];
-                        tmpLContactTelno = lines[16];
-                        tmpLOsstypeAppl = lines[17];
-                        tmpLContribution = lines[18];
-                        tmpLContributor = lines[19];
-                        tmpLContributorAddressY = lines[20];
-                        tmpLContributorAddress = lines[21];
-                        tmpLContributionGroupDiv = lines[22];
-                        tmpLContributionCertificateNo = lines[23];
-                        tmpMailadress = lines[26];
-                        tmpLProcstatus = lines[29];
+                        tmpLrecordNumber = items[0];
+                        tmpLCarTypeCd = items[1];
+                        tmpLPtypeDiv = items[2];
+                        tmpLUse = items[3];
+                        tmpLPkind = items[4];
+                        tmpLPlateSize = items[5];
+                        tmpLSerialSpecno = items[6];
+                        tmpLChassisno = items[7];
+                        tmpLUserName = items[8];
+                        tmpLPlatePlaceName = items[9];
+                        tmpLUsePositionBases = items[10];
+                        tmpLOldPlatePlaceName = items[11];
+                        tmpLOldGroupno = items[12].Trim();
+                        tmpLOldKanachar = items[13];
+                        tmpLOldSerialSpecno = items[14];
+                        tmpLApplname = items[15];
+                        tmpLContactTelno = items[16];
+                        tmpLOsstypeAppl = items[17];
+                        tmpLContribution = items[18];
+                        tmpLContributor = items[19];
+                        tmpLContributorAddressY = items[20];
+                        tmpLContributorAddress = items[21];
+                        tmpLContributionGroupDiv = items[22];
+                        tmpLContributionCertificateNo = items[23];
+                        tmpMailadress = items[26];
+                        tmpLProcstatus = items[29];
 
                         //明細チェックエラー
                         bool isError = false;
@@ -941,7 +941,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         #endregion
 
                         #region 自動車検査証に記載されている登録番号・車両番号
-                        bool isHasError = false;
+                        bool isOldPlateNoError = false;
                         StringInfo tmpOldPlatePlaceNameString = new StringInfo(tmpLOldPlatePlaceName);
                         if (!tmpLOldPlatePlaceName.Equals(string.Empty))
                         {
@@ -952,7 +952,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 else
                                     strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                 isError = true;
-                                isHasError = true;
+                                isOldPlateNoError = true;
                             }
                             else if (CommonCheck.CheckWidthIncluded(tmpLOldPlatePlaceName, CommonCheck.FullHalfFlg.Half))
                             {
@@ -961,7 +961,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 else
                                     strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                 isError = true;
-                                isHasError = true;
+                                isOldPlateNoError = true;
                             }
                             else if (tmpLOldPlatePlaceName.IndexOf('　') >= 0)
                             {
@@ -970,7 +970,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 else
                                     strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                 isError = true;
-                                isHasError = true;
+                                isOldPlateNoError = true;
                             }
                             else if (tmpLCarTypeCd.Equals(CodeConst.CZ076_REG) & (tmpLOldPlatePlaceName.Equals("茨城") | tmpLOldPlatePlaceName.Equals("埼玉")))
                             {
@@ -979,7 +979,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 else
                                     strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                 isError = true;
-                                isHasError = true;
+                                isOldPlateNoError = true;
                             }
                             else if (tmpLOldPlatePlaceName.Equals("愛媛旧"))
                             {
@@ -988,11 +988,11 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                 else
                                     strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                 isError = true;
-                                isHasError = true;
+                                isOldPlateNoError = true;
                             }
                         }
 
-                        if (isHasError == false)
+                        if (isOldPlateNoError == false)
                         {
                             if (!tmpLOldGroupno.Equals(string.Empty))
                             {
@@ -1003,7 +1003,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                                 else if (!Regex.Replace(tmpLOldGroupno, "[A-Z_0-9]", string.Empty).Equals(string.Empty))
                                 {
@@ -1012,7 +1012,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                                 else if (!Regex.Replace(tmpLOldGroupno.Substring(0, 1), "[0-9]", string.Empty).Equals(string.Empty))
                                 {
@@ -1021,7 +1021,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                                 else if (tmpLOldGroupno.Length >= 2 && Regex.Replace(tmpLOldGroupno.Substring(1), "[A-Z]", string.Empty).Equals(string.Empty))
                                 {
@@ -1032,13 +1032,13 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                         else
                                             strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                         isError = true;
-                                        isHasError = true;
+                                        isOldPlateNoError = true;
                                     }
                                 }
                             }
                         }
 
-                        if (isHasError == false)
+                        if (isOldPlateNoError == false)
                         {
                             if (!tmpLOldKanachar.Equals(string.Empty))
                             {
@@ -1050,7 +1050,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                                 else if ("あいうえかきくけこさすせそたちつてとなにぬねのはひふほまみむめもやゆよらりるれろわをＡＢＥＨＫＭＹ".IndexOf(tmpLOldKanachar) < 0)
                                 {
@@ -1059,12 +1059,12 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                             }
                         }
 
-                        if (isHasError == false)
+                        if (isOldPlateNoError == false)
                         {
                             if (!tmpLOldSerialSpecno.Equals(string.Empty))
                             {
@@ -1075,7 +1075,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                                 else if (tmpLOldSerialSpecno.Substring(0, 1).Equals("0"))
                                 {
@@ -1084,7 +1084,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                                 else if (int.Parse(tmpLOldSerialSpecno) < 1 | int.Parse(tmpLOldSerialSpecno) > 9999)
                                 {
@@ -1093,12 +1093,12 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                     else
                                         strMessage = strMessage + Environment.NewLine + MsgUtil.GetMessageString("ML001E", "自動車検査証に記載されている登録番号・車両番号（" + initRowCount.ToString() + "行目）");
                                     isError = true;
-                                    isHasError = true;
+                                    isOldPlateNoError = true;
                                 }
                             }
                         }
 
-                        if (isHasError == false)
+                        if (isOldPlateNoError == false)
                         {
                             if (!tmpLOldPlatePlaceName.Equals(string.Empty) ||
                                 !tmpLOldGroupno.Equals(string.Empty) ||
@@ -1404,9 +1404,9 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                         #region 寄付金情報チェック
                         if (!isError)
                         {
-                            InputCheck chkList = new InputCheck();
+                            InputCheck inputCheck = new InputCheck();
                             //寄付金情報チェック
-                            switch (chkList.ContributionCheck("1", tmpLPkind
+                            switch (inputCheck.ContributionCheck("1", tmpLPkind
                                                                     , tmpLContribution
                                                                     , tmpLContributor
                                                                     , tmpLContributorAddressY
@@ -1550,7 +1550,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                         MethodBase.GetCurrentMethod().Name, "ファイル存在チェック　" + "エラーメッセージ表示"
                                         , string.Empty);
 
-                            DialogResult resultkyj = MessageBox.Show(strMessage, string.Empty,
+                            DialogResult result = MessageBox.Show(strMessage, string.Empty,
                                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                             strMessage = Regex.Replace(strMessage, Environment.NewLine, "/");
@@ -1559,7 +1559,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher.Biz
                                         MethodBase.GetCurrentMethod().Name, strMessage);
 
                             Logger.Info(MethodBase.GetCurrentMethod().DeclaringType.FullName,
-                                MethodBase.GetCurrentMethod().Name, strMessage, resultkyj.ToString());
+                                MethodBase.GetCurrentMethod().Name, strMessage, result.ToString());
                             return false;
                         }
                         else
