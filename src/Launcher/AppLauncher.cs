@@ -96,15 +96,15 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher
                     + "\\Log\\";
                 //ログレベル
                 clsLogSetting.logLevel =
-                    (Logger.LogLevel)int.Parse(Properties.Resources.LOG_LEVEL.ToString().Trim());
+                    (Logger.LogLevel)int.Parse(Properties.Resources.LOG_LEVEL.Trim());
                 //ログファイル名プリフィックス
-                clsLogSetting.logPrefix = Properties.Resources.LOG_PREFIX.ToString().Trim();
+                clsLogSetting.logPrefix = Properties.Resources.LOG_PREFIX.Trim();
                 //ログファイルサイズの上限(MB) 
                 clsLogSetting.logFileSize =
-                    int.Parse(Properties.Resources.LOG_FILESIZE.ToString().Trim());
+                    int.Parse(Properties.Resources.LOG_FILESIZE.Trim());
                 //ログファイル世代数
                 clsLogSetting.logRotate =
-                    int.Parse(Properties.Resources.LOG_ROTATE.ToString().Trim());
+                    int.Parse(Properties.Resources.LOG_ROTATE.Trim());
 
                 //ログ初期化
                 Logger.InitLogger();
@@ -124,7 +124,7 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.Launcher
                 }
                 else
                 {
-                    throw new Exception("申込ユーザフラグ:" + Properties.Resources.PRJ_CHOOSE_FLG.ToString() + " 設定値エラー");
+                    throw new Exception("申込ユーザフラグ:" + Properties.Resources.PRJ_CHOOSE_FLG + " 設定値エラー");
                 }
                 //==================================================
                 //ここから画面使用時、必要な設定値を取得する処理
