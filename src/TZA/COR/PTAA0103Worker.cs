@@ -38,16 +38,16 @@ namespace Jp.Co.Weltavex.Motor.Vehicle.Kibou.Client.ApplyTool.TZA.COR
             PrintUtil.SetParams(cnForm, "CONTRIBUTION_NAME", Convert.ToString(paramHash[PTAA0103.ITEM_CONTRIBUTOR]));
             PrintUtil.SetParams(cnForm, "CONTRIBUTION_ADDR1", Convert.ToString(paramHash[PTAA0103.ITEM_CONTRIBUTOR_ADDRESS1]));
             PrintUtil.SetParams(cnForm, "CONTRIBUTION_ADDR2", Convert.ToString(paramHash[PTAA0103.ITEM_CONTRIBUTOR_ADDRESS2]));
-            PrintUtil.SetParams(cnForm, "CONTRIBUTION_CERTIFICATE_NO", Convert.ToString(paramHash[PTAA0103.ITEM_CONTRIBUTION_CERTIFICATE_NO]));
+            PrintUtil.SetParams(cnForm, PTAA0103.ITEM_CONTRIBUTION_CERTIFICATE_NO, Convert.ToString(paramHash[PTAA0103.ITEM_CONTRIBUTION_CERTIFICATE_NO]));
             PrintUtil.SetParams(cnForm, PTAA0103.ITEM_DEALER_CD, Convert.ToString(paramHash[PTAA0103.ITEM_DEALER_CD]));
             String qrCode = Convert.ToString(paramHash[PTAA0103.ITEM_QR_CODE]);
             String qrCode2 = Convert.ToString(paramHash[PTAA0103.ITEM_QR_CODE2]);
             String barcodeInfo = Convert.ToBase64String(CryptoUtil.EncryptAesEcb(KibouConst.C_CHOOSE_APPL_FORM_CONTRIBUTOR_BARCODE_CRYPTO_PASSWORD, qrCode.Substring(6)));
-            PrintUtil.SetParams(cnForm, "QR_CODE", qrCode.Substring(0, 6) + barcodeInfo);
+            PrintUtil.SetParams(cnForm, PTAA0103.ITEM_QR_CODE, qrCode.Substring(0, 6) + barcodeInfo);
             if (!qrCode2.Equals(string.Empty))
             {
                 String barcodeInfo2 = Convert.ToBase64String(CryptoUtil.EncryptAesEcb(KibouConst.C_CHOOSE_APPL_FORM_CONTRIBUTOR_BARCODE_CRYPTO_PASSWORD, qrCode2.Substring(6)));
-                PrintUtil.SetParams(cnForm, "QR_CODE2", qrCode2.Substring(0, 6) + barcodeInfo2);
+                PrintUtil.SetParams(cnForm, PTAA0103.ITEM_QR_CODE2, qrCode2.Substring(0, 6) + barcodeInfo2);
             }
             else
             {
